@@ -2,6 +2,19 @@
 
 namespace NorroRia
 {
+    [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.Guid("9DA66CCD-947B-4AD0-A891-AC77A2DC84EC")]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface _IUPSHelpManagerEvents
+    {
+    }
+
+    [global::System.Runtime.InteropServices.ComEventInterface(typeof(global::NorroRia._IUPSHelpManagerEvents), typeof(global::NorroRia._IUPSHelpManagerEvents_EventProvider))]
+    public interface _IUPSHelpManagerEvents_Event
+    {
+    }
+
     /// <summary>
     /// No class interface is generated, so COM clients see this sink only through the event
     /// interface it implements.
@@ -112,6 +125,13 @@ namespace NorroRia
         UPSHELP_COMP_FOSS = 1003,
         UPSHELP_COMP_UPSICC = 1004,
         UPSHELP_COMP_SIWizard = 1005,
+    }
+
+    [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.Guid("BB1C8D0E-0C36-4D43-AFFC-B134AA7BA54F")]
+    [global::System.Runtime.InteropServices.CoClass(typeof(global::NorroRia.DALSALORHelpManagerClass))]
+    public interface DALSALORHelpManager : global::NorroRia.IUPSHelpManager, global::NorroRia._IUPSHelpManagerEvents_Event
+    {
     }
 
     /// <summary>
