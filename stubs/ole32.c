@@ -126,11 +126,11 @@ static HRESULT GoToHelpURL(HelpManager *self, int32_t hParent, BSTR a_pszHelpFil
 /* The BSTR is laid out as Mono frees it: a 4-byte byte length, then the 0-terminated UTF-16 text. */
 static HRESULT GetVersion(HelpManager *self, BSTR *sVersion)
 {
-    uint32_t bytes = (uint32_t)(strlen(VERSION) * 2), i;
+    uint32_t i, bytes = (sizeof(VERSION) - 1) * 2;
     uint32_t *block = malloc(sizeof(uint32_t) + bytes + 2);
     BSTR text = (BSTR)(block + 1);
     *block = bytes;
-    for (i = 0; i <= strlen(VERSION); i++)
+    for (i = 0; i < sizeof(VERSION); i++)
         text[i] = (uint16_t)VERSION[i];
     *sVersion = text;
     say(self, "GetVersion", " version=%s", VERSION);
