@@ -45,14 +45,12 @@ namespace NorroRia
         private global::System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         private void Init()
         {
-            global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
             // The IID is built from its 16 raw bytes; the byte order follows the Guid(byte[])
             // layout, so the first three groups are little-endian and differ from the string form.
             global::System.Guid g_IID_IUPSHelpManagerEvents = new global::System.Guid(new byte[] { 0xCD, 0x6C, 0xA6, 0x9D, 0x7B, 0x94, 0xD0, 0x4A, 0xA8, 0x91, 0xAC, 0x77, 0xA2, 0xDC, 0x84, 0xEC });
             // FindConnectionPoint fails with an exception if the container does not source this
             // event interface, so Init must only run against an object that exposes it.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_IUPSHelpManagerEvents, out pCP);
-            this.m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_IUPSHelpManagerEvents, out this.m_ConnectionPoint);
             // The sink list is only created here, so any code that adds or removes sinks has to
             // run Init first or it meets a null list.
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
