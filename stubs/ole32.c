@@ -115,9 +115,9 @@ static HRESULT ShowLocalHelp(HelpManager *self, int32_t hParent, BSTR a_pszHelpF
     return hr;
 }
 
-static HRESULT GoToHelpURL(HelpManager *self, int32_t hParent, BSTR a_pszHelpFile)
+static HRESULT GoToHelpURL(HelpManager *self, int32_t hParent, BSTR a_pszHelpURL)
 {
-    char *url = utf8(a_pszHelpFile);
+    char *url = utf8(a_pszHelpURL);
     say(self, "GoToHelpURL", " hParent=%d url=%s", hParent, url);
     free(url);
     return S_OK;
